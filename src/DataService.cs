@@ -52,7 +52,7 @@ public sealed class DataQueries {
     }
 
     public System.Data.DataTable SelectAll() {
-        System.Data.DataTable table = dataAccess.io(StringDecoder.cz(1666681873));
+        System.Data.DataTable table = dataAccess.ExecuteQuery(StringDecoder.cz(1666681873));
         return table;
     }
 
@@ -65,7 +65,7 @@ public sealed class DataQueries {
         parameterValues[0] = name;
         // The last argument equals the length of both arrays. Keep it in step when adding a
         // parameter.
-        System.Data.DataTable table = dataAccess.jr(StringDecoder.cz(1666681835), parameterNames, parameterValues, 1);
+        System.Data.DataTable table = dataAccess.ExecuteQuery(StringDecoder.cz(1666681835), parameterNames, parameterValues, 1);
         return table;
     }
 
@@ -76,7 +76,7 @@ public sealed class DataQueries {
         parameterValues[0] = name;
         parameterNames[1] = StringDecoder.cz(1666681815);
         parameterValues[1] = value;
-        System.Data.DataTable table = dataAccess.jr(StringDecoder.cz(1666681798), parameterNames, parameterValues, 2);
+        System.Data.DataTable table = dataAccess.ExecuteQuery(StringDecoder.cz(1666681798), parameterNames, parameterValues, 2);
         return table;
     }
 
@@ -91,7 +91,7 @@ public sealed class DataQueries {
         parameterValues[2] = extra;
         // These are the same three name/value pairs, in the same order, as UpdateRecord. Only the
         // query argument differs.
-        int result = dataAccess.io(StringDecoder.cz(1666681752), parameterNames, parameterValues, 3);
+        int result = dataAccess.ExecuteNonQuery(StringDecoder.cz(1666681752), parameterNames, parameterValues, 3);
         return result;
     }
 
@@ -104,7 +104,7 @@ public sealed class DataQueries {
         parameterValues[1] = value;
         parameterNames[2] = StringDecoder.cz(1666681774);
         parameterValues[2] = extra;
-        int result = dataAccess.io(StringDecoder.cz(1666681730), parameterNames, parameterValues, 3);
+        int result = dataAccess.ExecuteNonQuery(StringDecoder.cz(1666681730), parameterNames, parameterValues, 3);
         return result;
     }
 
@@ -114,7 +114,7 @@ public sealed class DataQueries {
         // Only name is passed here, under the same parameter name the lookups use.
         parameterNames[0] = StringDecoder.cz(1666681851);
         parameterValues[0] = name;
-        int result = dataAccess.io(StringDecoder.cz(1666681716), parameterNames, parameterValues, 1);
+        int result = dataAccess.ExecuteNonQuery(StringDecoder.cz(1666681716), parameterNames, parameterValues, 1);
         return result;
     }
 }
