@@ -17,7 +17,7 @@ public static class Base32Codec
     {
         // 32 symbols, so each index fits five bits. The length must stay a power of two for Mask
         // and Shift to hold.
-        Alphabet = "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ234567".ToCharArray();
+        Alphabet = "ABCDEFGHIJKLMNOPQRSTUVWXYZ234567".ToCharArray();
         // 31, which keeps the low five bits.
         Mask = Alphabet.Length - 1;
         // 32 is 2^5, so Shift is 5.
