@@ -16,8 +16,7 @@ internal sealed class DataAccess
     private void OpenConnection()
     {
         // Uses a SQL Server login rather than Windows authentication, against catalog PharmacieBD.
-        this.connection = new SqlConnection("Data Source='sqlhost.example\\SQLINSTANCE';Integrated Security=false;"
-        + "uid=<user>;pwd=<password>;Initial Catalog=PharmacieBD;");
+        this.connection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["PharmacieBD"].ConnectionString);
         this.connection.Open();
     }
 
