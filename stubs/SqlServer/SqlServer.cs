@@ -102,15 +102,15 @@ internal static class SqlServerStandIn
     private static void Send(Stream stream, byte[] reply)
     {
         byte packetId = 1;
-        for (int offset = 0; offset < reply.Length || offset == 0; offset += PacketSize - 8)
+        int offset = 0;
+        do
         {
             int length = Math.Min(PacketSize - 8, reply.Length - offset);
-            bool last = offset + length >= reply.Length;
+            bool last = offset + length == reply.Length;
             stream.Write(new byte[] { 0x04, (byte)(last ? 0x01 : 0x00), (byte)((length + 8) >> 8), (byte)(length + 8), 0, 0, packetId++, 0 }, 0, 8);
             stream.Write(reply, offset, length);
-            if (last)
-                break;
-        }
+            offset += length;
+        } while (offset < reply.Length);
     }
 
     private static byte[] PreLoginReply()
