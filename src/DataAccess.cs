@@ -29,14 +29,20 @@ internal sealed class DataAccess
     public DataTable ExecuteQuery(string procedureName)
     {
         this.OpenConnection();
-        SqlCommand command = new SqlCommand(procedureName, this.connection);
-        command.CommandType = CommandType.StoredProcedure;
-        SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(command);
-        DataTable dataTable = new DataTable();
-        sqlDataAdapter.Fill(dataTable);
-        this.CloseConnection();
-        DataTable result = dataTable;
-        return result;
+        try
+        {
+            SqlCommand command = new SqlCommand(procedureName, this.connection);
+            command.CommandType = CommandType.StoredProcedure;
+            SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(command);
+            DataTable dataTable = new DataTable();
+            sqlDataAdapter.Fill(dataTable);
+            DataTable result = dataTable;
+            return result;
+        }
+        finally
+        {
+            this.CloseConnection();
+        }
     }
 
     /// <summary>
@@ -46,16 +52,22 @@ internal sealed class DataAccess
     public int ExecuteNonQuery(string procedureName, string[] parameterNames, object[] parameterValues, int parameterCount)
     {
         this.OpenConnection();
-        SqlCommand sqlCommand = new SqlCommand(procedureName, this.connection);
-        sqlCommand.CommandType = CommandType.StoredProcedure;
-        for (int i = 0; i < parameterCount; i++)
+        try
         {
-            sqlCommand.Parameters.AddWithValue(parameterNames[i], parameterValues[i]);
+            SqlCommand sqlCommand = new SqlCommand(procedureName, this.connection);
+            sqlCommand.CommandType = CommandType.StoredProcedure;
+            for (int i = 0; i < parameterCount; i++)
+            {
+                sqlCommand.Parameters.AddWithValue(parameterNames[i], parameterValues[i]);
+            }
+            // Returns rows affected, or -1 when the procedure sets NOCOUNT on.
+            int result = sqlCommand.ExecuteNonQuery();
+            return result;
         }
-        // Returns rows affected, or -1 when the procedure sets NOCOUNT on.
-        int result = sqlCommand.ExecuteNonQuery();
-        this.CloseConnection();
-        return result;
+        finally
+        {
+            this.CloseConnection();
+        }
     }
 
     /// <summary>
@@ -64,17 +76,23 @@ internal sealed class DataAccess
     public DataTable ExecuteQuery(string procedureName, string[] parameterNames, object[] parameterValues, int parameterCount)
     {
         this.OpenConnection();
-        SqlCommand sqlCommand = new SqlCommand(procedureName, this.connection);
-        sqlCommand.CommandType = CommandType.StoredProcedure;
-        for (int i = 0; i < parameterCount; i++)
+        try
         {
-            sqlCommand.Parameters.AddWithValue(parameterNames[i], parameterValues[i]);
+            SqlCommand sqlCommand = new SqlCommand(procedureName, this.connection);
+            sqlCommand.CommandType = CommandType.StoredProcedure;
+            for (int i = 0; i < parameterCount; i++)
+            {
+                sqlCommand.Parameters.AddWithValue(parameterNames[i], parameterValues[i]);
+            }
+            SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
+            DataTable dataTable = new DataTable();
+            sqlDataAdapter.Fill(dataTable);
+            DataTable result = dataTable;
+            return result;
         }
-        SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
-        DataTable dataTable = new DataTable();
-        sqlDataAdapter.Fill(dataTable);
-        this.CloseConnection();
-        DataTable result = dataTable;
-        return result;
+        finally
+        {
+            this.CloseConnection();
+        }
     }
 }
