@@ -36,8 +36,7 @@ internal sealed class DataAccess
             SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(command);
             DataTable dataTable = new DataTable();
             sqlDataAdapter.Fill(dataTable);
-            DataTable result = dataTable;
-            return result;
+            return dataTable;
         }
         finally
         {
@@ -61,8 +60,7 @@ internal sealed class DataAccess
                 sqlCommand.Parameters.AddWithValue(parameterNames[i], parameterValues[i]);
             }
             // Returns rows affected, or -1 when the procedure sets NOCOUNT on.
-            int result = sqlCommand.ExecuteNonQuery();
-            return result;
+            return sqlCommand.ExecuteNonQuery();
         }
         finally
         {
@@ -87,8 +85,7 @@ internal sealed class DataAccess
             SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
             DataTable dataTable = new DataTable();
             sqlDataAdapter.Fill(dataTable);
-            DataTable result = dataTable;
-            return result;
+            return dataTable;
         }
         finally
         {

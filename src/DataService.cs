@@ -9,33 +9,27 @@ public sealed class DataService {
     }
 
     public System.Data.DataTable GetAll() {
-        System.Data.DataTable table = queries.SelectAll();
-        return table;
+        return queries.SelectAll();
     }
 
     public System.Data.DataTable GetByName(string name) {
-        System.Data.DataTable table = queries.SelectByName(name);
-        return table;
+        return queries.SelectByName(name);
     }
 
     public System.Data.DataTable GetFiltered(string name, string value) {
-        System.Data.DataTable table = queries.SelectFiltered(name, value);
-        return table;
+        return queries.SelectFiltered(name, value);
     }
 
     public int AddRecord(string name, string value, string extra) {
-        int result = queries.InsertRecord(name, value, extra);
-        return result;
+        return queries.InsertRecord(name, value, extra);
     }
 
     public int ModifyRecord(string name, string value, string extra) {
-        int result = queries.UpdateRecord(name, value, extra);
-        return result;
+        return queries.UpdateRecord(name, value, extra);
     }
 
     public int RemoveRecord(string name) {
-        int result = queries.DeleteRecord(name);
-        return result;
+        return queries.DeleteRecord(name);
     }
 }
 
@@ -52,8 +46,7 @@ public sealed class DataQueries {
     }
 
     public System.Data.DataTable SelectAll() {
-        System.Data.DataTable table = dataAccess.ExecuteQuery(StringDecoder.cz(1666681873));
-        return table;
+        return dataAccess.ExecuteQuery(StringDecoder.cz(1666681873));
     }
 
     public System.Data.DataTable SelectByName(string name) {
@@ -65,8 +58,7 @@ public sealed class DataQueries {
         parameterValues[0] = name;
         // The last argument equals the length of both arrays. Keep it in step when adding a
         // parameter.
-        System.Data.DataTable table = dataAccess.ExecuteQuery(StringDecoder.cz(1666681835), parameterNames, parameterValues, 1);
-        return table;
+        return dataAccess.ExecuteQuery(StringDecoder.cz(1666681835), parameterNames, parameterValues, 1);
     }
 
     public System.Data.DataTable SelectFiltered(string name, string value) {
@@ -76,8 +68,7 @@ public sealed class DataQueries {
         parameterValues[0] = name;
         parameterNames[1] = StringDecoder.cz(1666681815);
         parameterValues[1] = value;
-        System.Data.DataTable table = dataAccess.ExecuteQuery(StringDecoder.cz(1666681798), parameterNames, parameterValues, 2);
-        return table;
+        return dataAccess.ExecuteQuery(StringDecoder.cz(1666681798), parameterNames, parameterValues, 2);
     }
 
     public int InsertRecord(string name, string value, string extra) {
@@ -91,8 +82,7 @@ public sealed class DataQueries {
         parameterValues[2] = extra;
         // These are the same three name/value pairs, in the same order, as UpdateRecord. Only the
         // query argument differs.
-        int result = dataAccess.ExecuteNonQuery(StringDecoder.cz(1666681752), parameterNames, parameterValues, 3);
-        return result;
+        return dataAccess.ExecuteNonQuery(StringDecoder.cz(1666681752), parameterNames, parameterValues, 3);
     }
 
     public int UpdateRecord(string name, string value, string extra) {
@@ -104,8 +94,7 @@ public sealed class DataQueries {
         parameterValues[1] = value;
         parameterNames[2] = StringDecoder.cz(1666681774);
         parameterValues[2] = extra;
-        int result = dataAccess.ExecuteNonQuery(StringDecoder.cz(1666681730), parameterNames, parameterValues, 3);
-        return result;
+        return dataAccess.ExecuteNonQuery(StringDecoder.cz(1666681730), parameterNames, parameterValues, 3);
     }
 
     public int DeleteRecord(string name) {
@@ -114,7 +103,6 @@ public sealed class DataQueries {
         // Only name is passed here, under the same parameter name the lookups use.
         parameterNames[0] = StringDecoder.cz(1666681851);
         parameterValues[0] = name;
-        int result = dataAccess.ExecuteNonQuery(StringDecoder.cz(1666681716), parameterNames, parameterValues, 1);
-        return result;
+        return dataAccess.ExecuteNonQuery(StringDecoder.cz(1666681716), parameterNames, parameterValues, 1);
     }
 }
