@@ -15,12 +15,12 @@ public sealed partial class MainForm : Form
 
     private void NewWindow_Click(object sender, EventArgs e)
     {
-        Form fFrm = new Form();
+        Form childForm = new Form();
         // Setting MdiParent needs IsMdiContainer, which InitializeComponent turns on. The child is
         // then shown and arranged inside this form.
-        fFrm.MdiParent = this;
-        fFrm.Text = "Окно " + childFormNumber++;
-        fFrm.Show();
+        childForm.MdiParent = this;
+        childForm.Text = "Окно " + childFormNumber++;
+        childForm.Show();
     }
 
     private void OpenFile_Click(object sender, EventArgs e)
