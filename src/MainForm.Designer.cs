@@ -64,7 +64,7 @@ public sealed partial class MainForm : Form
         this.tsmiArrangeIcons = new ToolStripMenuItem();
         this.tsmiHelp = new ToolStripMenuItem();
         this.tsmiHelpTopic = new ToolStripMenuItem();
-        this.tsmiAnsicht = new ToolStripMenuItem();
+        this.tsmiSearchLine = new ToolStripMenuItem();
         this.tsmiClose = new ToolStripMenuItem();
         this.toolStripSeparator3 = new ToolStripSeparator();
         this.tsmiAbout = new ToolStripMenuItem();
@@ -383,7 +383,7 @@ public sealed partial class MainForm : Form
         // 
         this.tsmiHelp.DropDownItems.AddRange(new ToolStripItem[] {
             this.tsmiHelpTopic,
-            this.tsmiAnsicht,
+            this.tsmiSearchLine,
             this.tsmiClose,
             this.toolStripSeparator3,
             this.tsmiAbout});
@@ -398,13 +398,13 @@ public sealed partial class MainForm : Form
         this.tsmiHelpTopic.Size = new Size(168, 22);
         this.tsmiHelpTopic.Text = "&Hilfe";
         // 
-        // tsmiAnsicht
+        // tsmiSearchLine
         // 
-        this.tsmiAnsicht.Name = "tsmiAnsicht";
-        this.tsmiAnsicht.Size = new Size(168, 22);
-        this.tsmiAnsicht.Text = "&Suchzeile";
-        this.tsmiAnsicht.Image = (Image) resources.GetObject("btHelp.Image");
-        this.tsmiAnsicht.ImageTransparentColor = Color.Black;
+        this.tsmiSearchLine.Name = "tsmiSearchLine";
+        this.tsmiSearchLine.Size = new Size(168, 22);
+        this.tsmiSearchLine.Text = "&Suchzeile";
+        this.tsmiSearchLine.Image = (Image) resources.GetObject("btHelp.Image");
+        this.tsmiSearchLine.ImageTransparentColor = Color.Black;
         // 
         // tsmiClose
         // 
@@ -592,7 +592,7 @@ public sealed partial class MainForm : Form
     private System.Windows.Forms.ToolStripMenuItem tsmiCloseAll;
     private System.Windows.Forms.ToolStripMenuItem tsmiArrangeIcons;
     private System.Windows.Forms.ToolStripMenuItem tsmiHelpTopic;
-    private System.Windows.Forms.ToolStripMenuItem tsmiAnsicht;
+    private System.Windows.Forms.ToolStripMenuItem tsmiSearchLine;
     private System.Windows.Forms.ToolStripButton btFirstWnd;
     private System.Windows.Forms.ToolStripButton btOpenFile;
     private System.Windows.Forms.ToolStripButton btSaveWndContent;
